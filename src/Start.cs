@@ -1,0 +1,4 @@
+static class Start
+{
+    static void Main() => _SmallBasicProgram._Main();
+}
