@@ -27,7 +27,7 @@ internal sealed class _SmallBasicProgram
         krug = Shapes.AddEllipse(2 * r, 2 * r);
         Shapes.SetOpacity(krug, 50);
         Shapes.GetOpacity(krug);
-        GraphicsWindow.DrawLine(x0, y0 + r, 800 - x0, y0 + r);
+        GraphicsWindow.DrawLine(x0, y0 + r, GraphicsWindow.Width - x0, y0 + r);
         GraphicsWindow.BrushColor = "black";
         u = pi / 2;
         while (Primitive.ConvertToBoolean(Primitive.ConvertToBoolean(pi / 1000 < 0) ? u >= 4 * pi + pi / 2 + pi / 3 : u <= 4 * pi + pi / 2 + pi / 3))
