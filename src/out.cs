@@ -6,8 +6,8 @@ internal sealed class _SmallBasicProgram
     static Primitive x0;
     static Primitive y0;
     static Primitive r;
-    static Primitive tchk;
-    static Primitive krug;
+    static Primitive dot;
+    static Primitive circle;
     static Primitive u;
     static Primitive xc;
     static Primitive xt;
@@ -22,11 +22,11 @@ internal sealed class _SmallBasicProgram
         y0 = 100;
         r = 50;
         GraphicsWindow.BrushColor = "black";
-        tchk = Shapes.AddEllipse(10, 10);
+        dot = Shapes.AddEllipse(10, 10);
         GraphicsWindow.BrushColor = "White";
-        krug = Shapes.AddEllipse(2 * r, 2 * r);
-        Shapes.SetOpacity(krug, 50);
-        Shapes.GetOpacity(krug);
+        circle = Shapes.AddEllipse(2 * r, 2 * r);
+        Shapes.SetOpacity(circle, 50);
+        Shapes.GetOpacity(circle);
         GraphicsWindow.DrawLine(x0, y0 + r, GraphicsWindow.Width - x0, y0 + r);
         GraphicsWindow.BrushColor = "black";
         u = pi / 2;
@@ -35,8 +35,8 @@ internal sealed class _SmallBasicProgram
             xc = u * r - x0;
             xt = xc + r * Math.Cos(u);
             yt = y0 + r * Math.Sin(u);
-            Shapes.Move(tchk, xt - 5, yt - 5);
-            Shapes.Move(krug, xc - r, y0 - r);
+            Shapes.Move(dot, xt - 5, yt - 5);
+            Shapes.Move(circle, xc - r, y0 - r);
             GraphicsWindow.SetPixel(xt, yt, "red");
             Program.Delay(1);
             u = u + pi / 1000;
